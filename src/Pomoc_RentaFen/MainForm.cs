@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using IWshRuntimeLibrary;
 
 namespace Pomoc_RentaFen
 {
@@ -13,6 +14,8 @@ namespace Pomoc_RentaFen
         private readonly Label diskLabel = new Label();
         private readonly ColoredProgressBar cpuBar = new ColoredProgressBar();
         private readonly Timer performanceTimer = new Timer();
+        private readonly Button shortcutButton = new Button();
+        private readonly Label shortcutLabel = new Label();
 
         public MainForm()
         {
@@ -45,7 +48,14 @@ namespace Pomoc_RentaFen
             performancePage.Controls.Add(performancePanel);
             tabControl.TabPages.Add(performancePage);
 
+            shortcutButton.Text = "Utwórz skrót na pulpicie";
+            shortcutButton.AutoSize = true;
+            shortcutButton.Dock = DockStyle.Bottom;
+            shortcutButton.Click += CreateShortcut;
+            shortcutLabel.Dock = DockStyle.Bottom;
             Controls.Add(tabControl);
+            Controls.Add(shortcutLabel);
+            Controls.Add(shortcutButton);
 
             performanceTimer.Interval = 2000;
             performanceTimer.Tick += (sender, e) => ReadPerformance();
@@ -83,6 +93,16 @@ namespace Pomoc_RentaFen
                     cpuBar.Value = (int)Math.Min(load, 100);
                 });
             });
+        }
+
+        private void CreateShortcut(object sender, EventArgs e)
+        {
+            WshShell shell = new WshShell();
+            string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), "Pomoc RentaFen.lnk");
+            IWshShortcut shortcut = (IWshShortcut)shell.CreateShortcut(path);
+            shortcut.TargetPath = Application.ExecutablePath;
+            shortcut.Save();
+            shortcutLabel.Text = "Utworzono skrót: " + shortcut.FullName;
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Pomoc_RentaFen;
 using Xunit;
@@ -41,6 +42,21 @@ public class MainFormTests
             Assert.Contains("Pojemność: 8 GB", TabText(form, "Sprzęt"));
             Assert.Contains(Environment.UserName, TabText(form, "System"));
             Assert.Contains(NetworkInfo.GetIPAddress(), TabText(form, "Sieć"));
+        }
+    }
+
+    [Fact]
+    public void ShortcutButtonWritesTheShortcut()
+    {
+        string desktop = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        Directory.CreateDirectory(desktop);
+        Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", desktop);
+        using (MainForm form = new MainForm())
+        {
+            form.Show();
+            ((Button)Find(form, "Utwórz skrót na pulpicie")).PerformClick();
+
+            Assert.Equal(Application.ExecutablePath, File.ReadAllText(Path.Combine(desktop, "Pomoc RentaFen.lnk")));
         }
     }
 

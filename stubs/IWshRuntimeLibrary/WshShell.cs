@@ -1,0 +1,29 @@
+// Stand-in for the Windows Script Host's WshShell, which Mono has no COM for. CreateShortcut
+// returns a shortcut that Save() writes as a text file at FullName holding the target path.
+namespace IWshRuntimeLibrary
+{
+    public class WshShell
+    {
+        public object CreateShortcut(string pathLink)
+        {
+            return new WshShortcut(pathLink);
+        }
+
+        private class WshShortcut : IWshShortcut
+        {
+            public WshShortcut(string fullName)
+            {
+                FullName = fullName;
+            }
+
+            public string FullName { get; private set; }
+
+            public string TargetPath { get; set; }
+
+            public void Save()
+            {
+                System.IO.File.WriteAllText(FullName, TargetPath);
+            }
+        }
+    }
+}
