@@ -201,6 +201,8 @@ public class SystemPerformance
     public static string GetCPUUsage()
     {
         PerformanceCounter cpuCounter = new PerformanceCounter("Processor", "% Processor Time", "_Total");
+        cpuCounter.NextValue();
+        System.Threading.Thread.Sleep(1000);
         return string.Format("CPU Usage: {0}%", cpuCounter.NextValue());
     }
 
@@ -214,6 +216,8 @@ public class SystemPerformance
     public static string GetDiskUsage()
     {
         PerformanceCounter diskCounter = new PerformanceCounter("PhysicalDisk", "% Disk Time", "_Total");
+        diskCounter.NextValue();
+        System.Threading.Thread.Sleep(1000);
         return string.Format("Użycie dysku: {0}%", diskCounter.NextValue());
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using Xunit;
 
 public class InfoTests
@@ -19,5 +20,22 @@ public class InfoTests
         Assert.Equal("Model: Test Disk, Rozmiar: 1 GB\n", HardwareInfo.GetDiskInfo());
         Assert.Equal("Nazwa: Test GPU, RAM: 1024 MB\n", HardwareInfo.GetGraphicsCardInfo());
         Assert.Equal("Nazwa: Test App, Wersja: 1.2.3\nNazwa: Other App, Wersja: \n", SoftwareInfo.GetInstalledApps());
+    }
+
+    [Fact]
+    public void CpuUsageSeesABusyThread()
+    {
+        bool busy = true;
+        Thread worker = new Thread(() => { while (Volatile.Read(ref busy)) { } });
+        worker.Start();
+        try
+        {
+            string usage = SystemPerformance.GetCPUUsage();
+            Assert.True(double.Parse(usage.Substring(usage.IndexOf(':') + 1).TrimEnd('%')) > 0, usage);
+        }
+        finally
+        {
+            Volatile.Write(ref busy, false);
+        }
     }
 }
