@@ -200,24 +200,30 @@ public class SystemPerformance
 {
     public static string GetCPUUsage()
     {
-        PerformanceCounter cpuCounter = new PerformanceCounter("Processor", "% Processor Time", "_Total");
-        cpuCounter.NextValue();
-        System.Threading.Thread.Sleep(1000);
-        return string.Format("CPU Usage: {0}%", cpuCounter.NextValue());
+        using (PerformanceCounter cpuCounter = new PerformanceCounter("Processor", "% Processor Time", "_Total"))
+        {
+            cpuCounter.NextValue();
+            System.Threading.Thread.Sleep(1000);
+            return string.Format("CPU Usage: {0}%", cpuCounter.NextValue());
+        }
     }
 
     public static string GetMemoryUsage()
     {
-        PerformanceCounter ramCounter = new PerformanceCounter("Memory", "Available MBytes");
-        // This counter reports free memory in MB, not usage.
-        return string.Format("Dostępna pamięć RAM: {0} MB", ramCounter.NextValue());
+        using (PerformanceCounter ramCounter = new PerformanceCounter("Memory", "Available MBytes"))
+        {
+            // This counter reports free memory in MB, not usage.
+            return string.Format("Dostępna pamięć RAM: {0} MB", ramCounter.NextValue());
+        }
     }
 
     public static string GetDiskUsage()
     {
-        PerformanceCounter diskCounter = new PerformanceCounter("PhysicalDisk", "% Disk Time", "_Total");
-        diskCounter.NextValue();
-        System.Threading.Thread.Sleep(1000);
-        return string.Format("Użycie dysku: {0}%", diskCounter.NextValue());
+        using (PerformanceCounter diskCounter = new PerformanceCounter("PhysicalDisk", "% Disk Time", "_Total"))
+        {
+            diskCounter.NextValue();
+            System.Threading.Thread.Sleep(1000);
+            return string.Format("Użycie dysku: {0}%", diskCounter.NextValue());
+        }
     }
 }

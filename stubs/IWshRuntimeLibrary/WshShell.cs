@@ -20,6 +20,11 @@ namespace IWshRuntimeLibrary
 
             public string TargetPath { get; set; }
 
+            // The vtable gaps of the interface: COM slots of members the program does not call.
+            void IWshShortcut._VtblGap1_9() { }
+
+            void IWshShortcut._VtblGap2_5() { }
+
             public void Save()
             {
                 System.IO.File.WriteAllText(FullName, TargetPath);
