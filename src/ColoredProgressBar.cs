@@ -27,7 +27,7 @@ public class ColoredProgressBar : ProgressBar
         e.Graphics.FillRectangle(Brushes.LightGray, rect);
 
         // Rysowanie wypełnionej części
-        rect.Width = (int)(rect.Width * ((double)Value / (double)Maximum));
+        rect.Width = (int)(rect.Width * ((double)Value / Maximum));
         Brush brush = IsCritical ? Brushes.Red : Brushes.Green;
         e.Graphics.FillRectangle(brush, rect);
 
