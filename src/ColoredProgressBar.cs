@@ -208,11 +208,10 @@ public class SystemPerformance
         }
     }
 
-    public static string GetMemoryUsage()
+    public static string GetAvailableMemory()
     {
         using (PerformanceCounter ramCounter = new PerformanceCounter("Memory", "Available MBytes"))
         {
-            // This counter reports free memory in MB, not usage.
             return string.Format("Dostępna pamięć RAM: {0} MB", ramCounter.NextValue());
         }
     }

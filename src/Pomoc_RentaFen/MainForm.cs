@@ -81,7 +81,7 @@ namespace Pomoc_RentaFen
             Task.Run(() =>
             {
                 string cpu = SystemPerformance.GetCPUUsage();
-                string memory = SystemPerformance.GetMemoryUsage();
+                string memory = SystemPerformance.GetAvailableMemory();
                 string disk = SystemPerformance.GetDiskUsage();
                 double load = double.Parse(cpu.Substring(cpu.IndexOf(':') + 1).TrimEnd('%'));
                 this.InvokeAsync(() =>
